@@ -1,0 +1,110 @@
+using PBR.Enova.Export;
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using SelroTro.Zwrotnica;
+using SelroTro.Ogolne;
+
+namespace SelroTro.ProfiBiznes.BackgroundWorkers
+{
+    /// <summary>
+    /// Runs the accounting-system payment fetch on a background thread. No timer is set up here, so
+    /// a fetch happens only when StartCounter or StartCounterEvent is called.
+    /// </summary>
+    public class EnovaReckoningsAutoFetcher
+    {
+        #region core
+
+        private static EnovaReckoningsAutoFetcher _instance = new EnovaReckoningsAutoFetcher();
+        private EnovaService _enovaService;
+        private static object myLock = new object();
+        private BackgroundWorker _backgroundWorker;
+        private bool _isBackgroundWorkerRunning;
+
+        /// <summary>
+        /// One shared instance, created when the type is first used.
+        /// </summary>
+        public static EnovaReckoningsAutoFetcher Worker
+        {
+            get
+            {
+                lock (myLock)
+                {
+                    if (_instance == null)
+                        _instance = new EnovaReckoningsAutoFetcher();
+                }
+
+                return _instance;
+            }
+        }
+
+        private EnovaReckoningsAutoFetcher()
+        {
+            _enovaService = new EnovaService();
+            InitializeBackgroundWorker();
+            InitializeTimer();
+        }
+
+        private void InitializeBackgroundWorker()
+        {
+            _backgroundWorker = new BackgroundWorker();
+            _backgroundWorker.DoWork += backgroundWorker_DoWork;
+            _backgroundWorker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
+            _isBackgroundWorkerRunning = false;
+        }
+
+        private void InitializeTimer()
+        {
+            
+        }
+
+        public void StartCounter()
+        {
+            if (!_isBackgroundWorkerRunning)
+                _backgroundWorker.RunWorkerAsync();
+        }
+
+        public void StartCounterEvent(object sender, EventArgs e)
+        {
+            // Matches the EventHandler signature so it can be wired to a timer or control event.
+            // The flag check keeps a second run from starting while one is in progress.
+            if (!_isBackgroundWorkerRunning)
+                _backgroundWorker.RunWorkerAsync();
+        }
+
+        #endregion core
+
+        #region workers region
+
+        private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                _isBackgroundWorkerRunning = true;
+                _enovaService.EnovaPaymentsService();
+            }
+            catch (Exception)
+            {
+                _isBackgroundWorkerRunning = false;
+                throw;
+            }
+        }
+
+        private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                // Cleared here as well, because an exception thrown in DoWork still ends in this
+                // handler.
+                _isBackgroundWorkerRunning = false;
+            }
+            catch (Exception)
+            {
+                _isBackgroundWorkerRunning = false;
+                throw;
+            }
+        }
+
+        #endregion workers region
+    }
+}

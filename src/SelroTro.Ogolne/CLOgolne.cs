@@ -270,7 +270,8 @@ namespace SelroTro.Ogolne
             PokazLogo = Flaga(w("pokaz_logo"));
 
             WczytajUstawieniaSpersonalizowane();
-            SciezkaZdjeciaArtykulu = ConfigurationManager.AppSettings["SciezkaZdjeciaArtykulu"] ?? "";
+            KeyValueConfigurationElement zdjecia = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["SciezkaZdjeciaArtykulu"];
+            SciezkaZdjeciaArtykulu = zdjecia == null ? "" : zdjecia.Value;
             PB_Identyfikacja = (PB_ID)Enum.Parse(typeof(PB_ID), ConfigurationManager.AppSettings["PB_ID"] ?? PB_ID.MA.ToString());
             LogoFirmy = Logo("firma");
             LogoKrd = Logo("krd");

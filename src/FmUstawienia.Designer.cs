@@ -2219,6 +2219,7 @@ namespace SelroTro.ProfiBiznes
             // 
             // dgvMigrationErrorLogs
             // 
+            this.dgvMigrationErrorLogs.AllowUserToAddRows = false;
             this.dgvMigrationErrorLogs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMigrationErrorLogs.Location = new System.Drawing.Point(9, 49);
             this.dgvMigrationErrorLogs.Name = "dgvMigrationErrorLogs";

@@ -88,19 +88,25 @@ namespace SelroTro.ProfiBiznes.Tests
         protected static List<string> Komunikaty(Action akcja, DialogResult odpowiedz = DialogResult.OK)
         {
             var teksty = new List<string>();
-            using (var zegar = new System.Windows.Forms.Timer { Interval = 50 })
+            var zamkniete = new HashSet<Form>();
+            TimerCallback zamknij = stan =>
             {
-                zegar.Tick += (s, e) =>
+                try
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                    {
-                        teksty.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.DialogResult = odpowiedz;
-                    }
-                };
-                zegar.Start();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible && f.IsHandleCreated).ToList())
+                        if (zamkniete.Add(f))
+                            f.BeginInvoke(new Action(() =>
+                            {
+                                teksty.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                                f.DialogResult = odpowiedz;
+                            }));
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            };
+            using (new System.Threading.Timer(zamknij, null, 100, 100))
                 akcja();
-            }
             return teksty;
         }
     }

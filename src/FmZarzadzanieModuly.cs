@@ -98,6 +98,7 @@ namespace SelroTro.ProfiBiznes
                 if (lvi.ForeColor != Color.Silver)
                 {
                     ListViewItem lviclone = (ListViewItem)lvi.Clone();
+                    lviclone.Group = lvi.Group; // Mono's Clone leaves Group empty
                     // Blue marks a pending install, and confirming downloads only the blue items.
                     lviclone.ForeColor = Color.Blue;
                     lVModulyZainst.Items.Add(lviclone);
@@ -137,6 +138,7 @@ namespace SelroTro.ProfiBiznes
                     else
                     {
                         ListViewItem lviclone = (ListViewItem)lvi.Clone();
+                        lviclone.Group = lvi.Group; // Mono's Clone leaves Group empty
                         lviclone.ForeColor = Color.Silver;
                         lVModulyDostepne.Items.Add(lviclone);
                         lVModulyDostepne.Groups.Add(lviclone.Group.Name, lviclone.Group.Name);

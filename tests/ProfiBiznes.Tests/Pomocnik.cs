@@ -22,6 +22,7 @@ namespace SelroTro.ProfiBiznes.Tests
     {
         protected static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
         private readonly List<Process> procesy = new List<Process>();
+        private readonly string konfiguracja = File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
 
         protected Pomocnik()
         {
@@ -39,6 +40,9 @@ namespace SelroTro.ProfiBiznes.Tests
                 p.Kill();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
+            // FmUstawienia saves SciezkaZdjeciaArtykulu into the configuration file.
+            File.WriteAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, konfiguracja);
+            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
         }
 
         /// <summary>
@@ -106,7 +110,10 @@ namespace SelroTro.ProfiBiznes.Tests
                 }
             };
             using (new System.Threading.Timer(zamknij, null, 100, 100))
+            {
                 akcja();
+                Application.DoEvents();
+            }
             return teksty;
         }
     }

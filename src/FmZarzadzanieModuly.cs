@@ -85,6 +85,15 @@ namespace SelroTro.ProfiBiznes
             lVModulyDostepne.SmallImageList = li;
         }
 
+        /// <summary>
+        /// Grupa listy o danej nazwie, dodana, gdy jej brak. Clone w Mono gubi grupę, a Mono nie układa
+        /// elementu, którego grupa należy do innej listy.
+        /// </summary>
+        private static ListViewGroup GrupaListy(ListView lista, string nazwa)
+        {
+            return lista.Groups[nazwa] ?? lista.Groups.Add(nazwa, nazwa);
+        }
+
         #endregion
 
         #region Zdarzenia
@@ -98,7 +107,7 @@ namespace SelroTro.ProfiBiznes
                 if (lvi.ForeColor != Color.Silver)
                 {
                     ListViewItem lviclone = (ListViewItem)lvi.Clone();
-                    lviclone.Group = lvi.Group; // Mono's Clone leaves Group empty
+                    lviclone.Group = GrupaListy(lVModulyZainst, lvi.Group.Name);
                     // Blue marks a pending install, and confirming downloads only the blue items.
                     lviclone.ForeColor = Color.Blue;
                     lVModulyZainst.Items.Add(lviclone);
@@ -138,7 +147,7 @@ namespace SelroTro.ProfiBiznes
                     else
                     {
                         ListViewItem lviclone = (ListViewItem)lvi.Clone();
-                        lviclone.Group = lvi.Group; // Mono's Clone leaves Group empty
+                        lviclone.Group = GrupaListy(lVModulyDostepne, lvi.Group.Name);
                         lviclone.ForeColor = Color.Silver;
                         lVModulyDostepne.Items.Add(lviclone);
                         lVModulyDostepne.Groups.Add(lviclone.Group.Name, lviclone.Group.Name);
@@ -216,6 +225,7 @@ namespace SelroTro.ProfiBiznes
 
             if (lvi.ForeColor == Color.Silver) return;
             ListViewItem lviclone = (ListViewItem)lvi.Clone();
+            lviclone.Group = GrupaListy(lVModulyZainst, lvi.Group.Name);
             this.DoDragDrop(lviclone, DragDropEffects.Copy);
         }
 
@@ -228,9 +238,8 @@ namespace SelroTro.ProfiBiznes
 
         private void lVModulyZainst_DragDrop(object sender, DragEventArgs e)
         {
-            string[] format = e.Data.GetFormats();
-            // The dragged clone is read by the second format name the data object reports.
-            ListViewItem lvi = (ListViewItem)e.Data.GetData(format[1]);
+            // The dragged clone is read by its type; Mono reports no second format.
+            ListViewItem lvi = (ListViewItem)e.Data.GetData(typeof(ListViewItem));
             lvi.ForeColor = Color.Blue;
             lVModulyZainst.Items.Add(lvi);
             lVModulyZainst.Groups.Add(lvi.Group.Name, lvi.Group.Name);
@@ -248,8 +257,7 @@ namespace SelroTro.ProfiBiznes
 
         private void lVModulyDostepne_DragDrop(object sender, DragEventArgs e)
         {
-            string[] format = e.Data.GetFormats();
-            ListViewItem lvi = (ListViewItem)e.Data.GetData(format[1]);
+            ListViewItem lvi = (ListViewItem)e.Data.GetData(typeof(ListViewItem));
             lvi.ForeColor = Color.Silver;
             lVModulyDostepne.Items.Add(lvi);
             lVModulyDostepne.Groups.Add(lvi.Group.Name, lvi.Group.Name);
@@ -268,6 +276,7 @@ namespace SelroTro.ProfiBiznes
             // full module list.
             if (lvi.ForeColor == Color.Red || !(lvi.Tag as CLModulInfo).Instalacja) return;
             ListViewItem lviclone = (ListViewItem)lvi.Clone();
+            lviclone.Group = GrupaListy(lVModulyDostepne, lvi.Group.Name);
             this.DoDragDrop(lviclone, DragDropEffects.Move);
         }
 

@@ -51,18 +51,14 @@ namespace SelroTro.ProfiBiznes.Tests
         {
             Katalog("ModSprzedaz", @"Menu\Sprzedaz", 0);
             Katalog("ModRaporty", @"Raporty\Zestawienia", 1);
-            CLBaza.Wykonaj("INSERT INTO modul_katalog (nazwa, typ, instalacja, nazwa_pliku, kierunek) VALUES ('Glowny', 'Menu\\Start', false, 'Glowny.dll', 0)");
-            CLBaza.Wykonaj("INSERT INTO modul_zainstalowany (nazwa, typ, instalacja, nazwa_pliku) VALUES ('Glowny', 'Menu\\Start', false, 'Glowny.dll')");
             CLOgolne.KierunekDane = ZwrotnicaRodzaj.zwInne;
             string plik = Path.Combine(Application.StartupPath, "plugins", "ModSprzedaz.dll");
 
+            // Dodanie do pustej listy zainstalowanych.
             ListView dostepne, zainstalowane;
             FmZarzadzanieModuly fm = Okno(out dostepne, out zainstalowane);
             Assert.Equal(new[] { "ModSprzedaz" }, dostepne.Items.Cast<ListViewItem>().Select(i => i.Text));
             Assert.Equal("Moduły główne", dostepne.Items[0].Group.Header);
-            zainstalowane.Items[0].Selected = true;
-            Assert.Equal(new[] { "Nie można usunąć modułów głównych" }, Komunikaty(() => Wywolaj(fm, "tSBUsun_Click", null, EventArgs.Empty)));
-
             dostepne.Items[0].Selected = true;
             Wywolaj(fm, "tSBDodaj_Click", null, EventArgs.Empty);
             Assert.Equal(Color.Blue, zainstalowane.Items.Cast<ListViewItem>().Single(i => i.Text == "ModSprzedaz").ForeColor);
@@ -70,12 +66,23 @@ namespace SelroTro.ProfiBiznes.Tests
             Assert.True(File.Exists(plik));
             Assert.Equal("1.2.3.4", CLBaza.Wartosc("SELECT wersja FROM modul_zainstalowany WHERE nazwa = 'ModSprzedaz'"));
 
+            CLBaza.Wykonaj("INSERT INTO modul_katalog (nazwa, typ, instalacja, nazwa_pliku, kierunek) VALUES ('Glowny', 'Menu\\Start', false, 'Glowny.dll', 0)");
+            CLBaza.Wykonaj("INSERT INTO modul_zainstalowany (nazwa, typ, instalacja, nazwa_pliku) VALUES ('Glowny', 'Menu\\Start', false, 'Glowny.dll')");
             CLModuly.Wczytaj();
             Assert.True(CLModuly.ListaModulow.ContainsKey("ModSprzedaz"));
             fm = Okno(out dostepne, out zainstalowane);
             Assert.Empty(dostepne.Items);
-            zainstalowane.Items.Cast<ListViewItem>().Single(i => i.Text == "ModSprzedaz").Selected = true;
-            Wywolaj(fm, "tSBUsun_Click", null, EventArgs.Empty);
+            zainstalowane.Items.Cast<ListViewItem>().Single(i => i.Text == "Glowny").Selected = true;
+            Assert.Equal(new[] { "Nie można usunąć modułów głównych" }, Komunikaty(() => Wywolaj(fm, "tSBUsun_Click", null, EventArgs.Empty)));
+
+            // Upuszczenie przeciągniętego modułu na pustą listę dostępnych, jak po DoDragDrop.
+            ListViewItem sprzedaz = zainstalowane.Items.Cast<ListViewItem>().Single(i => i.Text == "ModSprzedaz");
+            zainstalowane.SelectedItems.Clear();
+            sprzedaz.Selected = true;
+            ListViewItem klon = (ListViewItem)sprzedaz.Clone();
+            klon.Group = dostepne.Groups.Add("Moduły główne", "Moduły główne");
+            Wywolaj(fm, "lVModulyDostepne_DragDrop", dostepne, new DragEventArgs(new DataObject(klon), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+            Assert.Equal(Color.Red, sprzedaz.ForeColor);
             Wywolaj(fm, "btZatwierdz_Click", null, EventArgs.Empty);
             Assert.False(File.Exists(plik));
             Assert.Null(CLBaza.Wartosc("SELECT nazwa FROM modul_zainstalowany WHERE nazwa = 'ModSprzedaz'"));

@@ -444,7 +444,7 @@ namespace SelroTro.ProfiBiznes
             {
                 settingsFile.AppSettings.Settings.Add("SciezkaZdjeciaArtykulu", edKatalogGrafika.Text);
             }
-            settingsFile.Save(ConfigurationSaveMode.Modified);
+            settingsFile.Save(ConfigurationSaveMode.Full);
 
             this.ZapiszUstawieniaSpersonalizowane();
 

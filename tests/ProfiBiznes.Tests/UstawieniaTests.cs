@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -104,6 +105,8 @@ namespace SelroTro.ProfiBiznes.Tests
             // The logo check comes after the values were already handed to the background saves.
             Czekaj(() => CLConfig.OdczytajWartoscGlobal("alternative_suppliers_catalog_warehouse") != null);
             Assert.Null(CLConfig.OdczytajWartoscGlobal("pokaz_logo"));
+            // That save passed the photo catalogue, empty, to the exe config: its other entries stay.
+            Assert.NotNull(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["AdresWS"]);
         }
 
         [Fact]

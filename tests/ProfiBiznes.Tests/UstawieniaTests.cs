@@ -72,6 +72,7 @@ namespace SelroTro.ProfiBiznes.Tests
         [Fact]
         public void Zapisz_ZmianaKierunkuZapisujeTylkoKierunek()
         {
+            CLOgolne.KierunekDane = ZwrotnicaRodzaj.zwInne;
             CLConfig.ZapiszKlucz("KierunekDanych", "0");
             var fm = new FmUstawienia();
             Pole<RadioButton>(fm, "rBtDaneWS").Checked = true;

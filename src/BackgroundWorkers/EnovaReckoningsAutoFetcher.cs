@@ -2,6 +2,7 @@ using PBR.Enova.Export;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using SelroTro.MotoDB;
 using SelroTro.Zwrotnica;
 using SelroTro.Ogolne;
 
@@ -60,16 +61,19 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
 
         public void StartCounter()
         {
-            if (!_isBackgroundWorkerRunning)
-                _backgroundWorker.RunWorkerAsync();
+            lock (myLock)
+                if (!_backgroundWorker.IsBusy)
+                    _backgroundWorker.RunWorkerAsync();
         }
 
         public void StartCounterEvent(object sender, EventArgs e)
         {
             // Matches the EventHandler signature so it can be wired to a timer or control event.
-            // The flag check keeps a second run from starting while one is in progress.
-            if (!_isBackgroundWorkerRunning)
-                _backgroundWorker.RunWorkerAsync();
+            // The busy check, under the lock, keeps a second run from starting while one is in
+            // progress.
+            lock (myLock)
+                if (!_backgroundWorker.IsBusy)
+                    _backgroundWorker.RunWorkerAsync();
         }
 
         #endregion core
@@ -95,8 +99,10 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             try
             {
                 // Cleared here as well, because an exception thrown in DoWork still ends in this
-                // handler.
+                // handler, which records it in the error log.
                 _isBackgroundWorkerRunning = false;
+                if (e.Error != null)
+                    new SVLog().ZapiszBlad("EnovaPaymentsService", "Pobieranie płatności Enova", e.Error);
             }
             catch (Exception)
             {

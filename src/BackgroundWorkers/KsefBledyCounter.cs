@@ -92,14 +92,16 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
 
         public void StartCounter()
         {
-            if (!_isBackgroundWorkerRunning)
-                _backgroundWorker.RunWorkerAsync();
+            lock (myLock)
+                if (!_backgroundWorker.IsBusy)
+                    _backgroundWorker.RunWorkerAsync();
         }
 
         public void StartCounterEvent(object sender, EventArgs e)
         {
-            if (!_isBackgroundWorkerRunning)
-                _backgroundWorker.RunWorkerAsync();
+            lock (myLock)
+                if (!_backgroundWorker.IsBusy)
+                    _backgroundWorker.RunWorkerAsync();
         }
 
         #endregion core

@@ -96,14 +96,16 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
 
         public void StartCounter()
         {
-            if (!_isBackgroundWorkerRunning)
-                _backgroundWorker.RunWorkerAsync();
+            lock (myLock)
+                if (!_backgroundWorker.IsBusy)
+                    _backgroundWorker.RunWorkerAsync();
         }
 
         public void StartCounterEvent(object sender, EventArgs e)
         {
-            if (!_isBackgroundWorkerRunning)
-                _backgroundWorker.RunWorkerAsync();
+            lock (myLock)
+                if (!_backgroundWorker.IsBusy)
+                    _backgroundWorker.RunWorkerAsync();
         }
 
         #endregion core
@@ -139,7 +141,7 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
 
             try
             {
-                SetNewInformationColor();
+                _articlesCounterNumber.Invoke(new Action(SetNewInformationColor));
                 UpdateThreadedText(_articlesCounterNumber, GetCounterNumber());
                 UpdateThreadedText(_articlesCounterText, GetCounterText());
                 _isBackgroundWorkerRunning = false;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using SelroTro.MotoDB;
 using SelroTro.Ogolne;
@@ -21,8 +23,8 @@ namespace SelroTro.ProfiBiznes.Tests
 
             var fm = new FmMain();
             fm.Show();
-            Label artLiczba = Pole<Label>(fm, "lbNoweArtykulyLiczba"), ksef = Pole<Label>(fm, "lbBledyKsefLiczba");
-            Czekaj(() => artLiczba.Text == "1" && ksef.Visible);
+            Label artLiczba = Pole<Label>(fm, "lbNoweArtykulyLiczba"), grupyLiczba = Pole<Label>(fm, "lbNoweGrupyLiczba"), ksef = Pole<Label>(fm, "lbBledyKsefLiczba");
+            Czekaj(() => artLiczba.Text == "1" && grupyLiczba.Text == "3" && ksef.Visible);
 
             Assert.Equal(12.50m, CLOgolne.MarzaMinimalna);
             Assert.Equal(25, CLOgolne.LicznikNowosciIleGodzin);
@@ -35,6 +37,15 @@ namespace SelroTro.ProfiBiznes.Tests
             CLBaza.Wykonaj("INSERT INTO artykul (nazwa) VALUES ('jeszcze jeden')");
             Czekaj(() => artLiczba.Text == "2");
             Assert.Equal("Nowe artykuły", Pole<Label>(fm, "lbNoweArtykulyTekst").Text);
+
+            // The timer's refresh sets the colours on the window's thread.
+            var watki = new List<int>();
+            artLiczba.ForeColorChanged += (s, e) => watki.Add(Thread.CurrentThread.ManagedThreadId);
+            grupyLiczba.ForeColorChanged += (s, e) => watki.Add(Thread.CurrentThread.ManagedThreadId);
+            CLBaza.Wykonaj("DELETE FROM artykul; DELETE FROM grupa_rabatowa");
+            Czekaj(() => artLiczba.Text == "0" && grupyLiczba.Text == "0");
+            Assert.Equal(Color.Gray, grupyLiczba.ForeColor);
+            Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId, Thread.CurrentThread.ManagedThreadId }, watki);
         }
     }
 }

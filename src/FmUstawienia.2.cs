@@ -306,17 +306,16 @@ namespace SelroTro.ProfiBiznes
 
         private void WypelnikListeDrukarekWSystemie()
         {
-            ManagementObjectCollection printerProperties = GetPrinterProperties();
+            using (ManagementObjectCollection printerProperties = GetPrinterProperties())
+                if (printerProperties != null)
+                    foreach (ManagementObject printerProperty in printerProperties)
+                    {
+                        // WMI can return the name with comma-separated parts; only the part before the
+                        // first comma is listed.
+                        string printerNameFromSystemProperties = printerProperty.Properties["Name"].Value.ToString().Split(',')[0];
 
-            if (printerProperties != null)
-                foreach (ManagementObject printerProperty in printerProperties)
-                {
-                    // WMI can return the name with comma-separated parts; only the part before the
-                    // first comma is listed.
-                    string printerNameFromSystemProperties = printerProperty.Properties["Name"].Value.ToString().Split(',')[0];
-
-                    cbDrukarkiSystem.Items.Add(printerNameFromSystemProperties);
-                }
+                        cbDrukarkiSystem.Items.Add(printerNameFromSystemProperties);
+                    }
 
             // The saved printer name is set as text, so it shows even when that printer is no
             // longer in the system list.
@@ -364,10 +363,9 @@ namespace SelroTro.ProfiBiznes
         /// </summary>
         private void btZapisz_Click(object sender, System.EventArgs e)
         {
-            // The button is disabled for the whole save; every early return below leaves it
-            // disabled until the form is reopened.
+            // The button is disabled for the whole save, once the checks below have passed, so a
+            // check that fails leaves it enabled for the corrected input.
             ukonczoneZadania = 0;
-            btZapisz.Enabled = false;
             #region Zmiana danych ze zdalnego na lokalne i odwrotnie
 
             bool zmianaZrodlaDanych = false;
@@ -432,6 +430,7 @@ namespace SelroTro.ProfiBiznes
 
             if (!CheckAdressTDShopFTP())
                 return;
+            btZapisz.Enabled = false;
             UstawUprawnienia();
 
             //Zapis katalogu zdjęć do pliku konfiguracyjnego
@@ -478,10 +477,11 @@ namespace SelroTro.ProfiBiznes
             {
                 // Turning the logo on with no imported logo stops the save here, after the keys,
                 // global values, e-commerce settings and new logo have already been saved; the
-                // form stays open and the button stays disabled.
+                // form stays open and the button is enabled again.
                 if (cbxPokazujLogo.Checked && CLOgolne.LogoFirmy == null)
                 {
                     Teksty.Uwaga(1622); // 1622 - <b>Nie można wyświetlić niezaimportowanego logo!</b><br>Wczytaj logo firmy w zakładce <i>&quot;Ogólne&quot;</i>
+                    btZapisz.Enabled = true;
                     return;
                 }
                 // The "show logo" flag is only written when the checkbox differs from the stored
@@ -495,6 +495,7 @@ namespace SelroTro.ProfiBiznes
                 ZWInne inne = new ZWInne();
                 using (MemoryStream ms = new MemoryStream())
                 {
+                    this.tmpLogoWydrukow.Save(ms, ImageFormat.Png);
                     inne.ZapiszLogoWydrukow(ms.ToArray());
                 }
             }

@@ -301,7 +301,6 @@ namespace SelroTro.ProfiBiznes
                 return true;
             }
             Boolean dirExist = Directory.Exists( sciezka );
-            var ri = new ErrorProvider();
             ri.SetError(edKatalogGrafika, "");
             if ( !dirExist )
             {
@@ -376,8 +375,10 @@ namespace SelroTro.ProfiBiznes
                     MessageBox.Show("Błąd wczytywanie logo. Maksymalny rozmiar to 100KB", "",MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
                 }
-                // Image.FromFile keeps the file open for as long as the returned Image exists.
-                return Image.FromFile(fileDialog.FileName);
+                // Image.FromFile keeps the file open for as long as its Image exists, so a copy is
+                // returned and the file is closed.
+                using (Image obraz = Image.FromFile(fileDialog.FileName))
+                    return new Bitmap(obraz);
             }
             return null;            
         }
@@ -404,15 +405,15 @@ namespace SelroTro.ProfiBiznes
             }
 
             var usEmail = new SelroTro.UslugiZewnetrzne.CLUslugaEmail();
-            // int.Parse throws FormatException when the port text is not a whole number. The red
-            // colour from cbPortSmtp_TextChanged does not stop this.
+            // SprawdzPodaneDaneMailowe has already checked that the port text is a whole number.
             usEmail.WyslijMail(edSmtpAdresTestowy.Text, "Testowy mail ProfiBiznes", "Testowy mail ProfiBiznes", "", "", null, null, edMailOdAdres.Text, edMailOdNazwa.Text, edSmtpUzytkownik.Text, edSmtpHaslo.Text, edSmtpSerwer.Text, chbSSL.Checked, int.Parse(cbPortSmtp.Text));
         }
 
         /// <summary>
-        /// The five account fields must be all filled or all empty. Only filled fields get a key,
-        /// so Count is the number of filled fields. For example, with only server and user filled,
-        /// Count is 2: the user is warned and moved to the administration tab.
+        /// The five account fields must be all filled or all empty, and the port a whole number.
+        /// Only filled fields get a key, so Count is the number of filled fields. For example, with
+        /// only server and user filled, Count is 2: the user is warned and moved to the
+        /// administration tab.
         /// </summary>
         private bool SprawdzPodaneDaneMailowe()
         {
@@ -423,7 +424,8 @@ namespace SelroTro.ProfiBiznes
             if (!string.IsNullOrWhiteSpace(edMailOdAdres.Text)) daneMailowe[3] = true;
             if (!string.IsNullOrWhiteSpace(edMailOdNazwa.Text)) daneMailowe[4] = true;
 
-            if (daneMailowe.Count == 0 || daneMailowe.Count == 5) return true;
+            int port;
+            if ((daneMailowe.Count == 0 || daneMailowe.Count == 5) && int.TryParse(cbPortSmtp.Text, out port)) return true;
 
             Teksty.Uwaga("Nie podano wszystkich wymaganych danych konta mailowego lub dane są niepoprawne.");
             tabControl1.SelectedTab = pageAdministracja;
@@ -638,7 +640,8 @@ namespace SelroTro.ProfiBiznes
             {
                 var temptLogo = Helpers.ImageHelper.UrlToTempImageFile(logoWydrukowURL);
                 if (!string.IsNullOrEmpty(temptLogo))
-                    this.pbxLogoWydrukow.BackgroundImage = Image.FromFile(temptLogo);
+                    using (Image obraz = Image.FromFile(temptLogo))
+                        this.pbxLogoWydrukow.BackgroundImage = new Bitmap(obraz);
             }
         }
         #endregion
@@ -665,6 +668,8 @@ namespace SelroTro.ProfiBiznes
             {
                 components.Dispose();
             }
+            if (disposing)
+                ri.Dispose();
             base.Dispose(disposing);
         }
 

@@ -42,6 +42,10 @@ namespace SelroTro.ProfiBiznes
     /// handle null.
     /// </summary>
     private List<AddressMigrationLog> MigrationLogs;
+    /// <summary>
+    /// One provider for the graphics folder field, so a later check clears the earlier error icon.
+    /// </summary>
+    private ErrorProvider ri = new ErrorProvider();
     private IContainer components;
     private GroupBox groupBox1;
     private RadioButton rBtDaneLokalnie;

@@ -33,6 +33,8 @@ namespace SelroTro.ProfiBiznes.Tests
             Pole<TextBox>(fm, "edSmtpUzytkownik").Text = "sklep";
             Pole<TextBox>(fm, "edSmtpHaslo").Text = "haslo";
             Pole<TextBox>(fm, "edSmtpSerwer").Text = "127.0.0.1";
+            Pole<ComboBox>(fm, "cbPortSmtp").Text = "25a";
+            Assert.Single(Komunikaty(() => Wywolaj(fm, "btMailTest_Click", null, EventArgs.Empty)));
             Pole<ComboBox>(fm, "cbPortSmtp").Text = "2526";
             Wywolaj(fm, "btMailTest_Click", null, EventArgs.Empty);
             Czekaj(() => { lock (smtp) return smtp.ToString().Contains("Subject: Testowy mail ProfiBiznes"); });

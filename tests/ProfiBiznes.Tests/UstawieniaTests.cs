@@ -1,7 +1,9 @@
 using System;
 using System.Configuration;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SelroTro.MotoDB;
 using SelroTro.Ogolne;
@@ -44,7 +46,10 @@ namespace SelroTro.ProfiBiznes.Tests
             Pole<TextBox>(fm, "edSciezka").Text = raporty;
             Pole<CheckBox>(fm, "chbUwzglednijSciezke").Checked = true;
             Pole<TextBox>(fm, "edKatalogGrafika").Text = raporty;
+            typeof(FmUstawienia).GetField("tmpLogoWydrukow", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(fm, new Bitmap(20, 10));
             Zapisz(fm);
+            using (Image logo = Image.FromStream(new MemoryStream((byte[])CLBaza.Wartosc("SELECT obraz FROM logo WHERE rodzaj = 'wydruki'"))))
+                Assert.Equal(20, logo.Width);
             CLBaza.Wykonaj("INSERT INTO kontrahent (skrot, ostatnia_aktywnosc) VALUES ('dawny', now() - interval '3 years'), ('swiezy', now() - interval '2 years')");
             Czekaj(() => Convert.ToInt32(CLBaza.Wartosc("SELECT count(*) FROM rodo_kontrahenci")) == 1);
 
@@ -102,6 +107,7 @@ namespace SelroTro.ProfiBiznes.Tests
                 p.wpis(fm);
                 Assert.Equal(new[] { p.tekst }, Komunikaty(() => Wywolaj(fm, "btZapisz_Click", null, EventArgs.Empty)));
                 Assert.NotEqual(DialogResult.OK, fm.DialogResult);
+                Assert.True(Pole<Button>(fm, "btZapisz").Enabled);
             }
             // The logo check comes after the values were already handed to the background saves.
             Czekaj(() => CLConfig.OdczytajWartoscGlobal("alternative_suppliers_catalog_warehouse") != null);

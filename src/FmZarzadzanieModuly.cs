@@ -94,6 +94,17 @@ namespace SelroTro.ProfiBiznes
             return lista.Groups[nazwa] ?? lista.Groups.Add(nazwa, nazwa);
         }
 
+        /// <summary>
+        /// Element listy, którego klonem jest kopia: ten sam rekord modułu w Tag.
+        /// </summary>
+        private static ListViewItem ZrodloKopii(ListView lista, ListViewItem kopia)
+        {
+            foreach (ListViewItem lvi in lista.Items)
+                if (lvi.Tag == kopia.Tag)
+                    return lvi;
+            return null;
+        }
+
         #endregion
 
         #region Zdarzenia
@@ -143,6 +154,12 @@ namespace SelroTro.ProfiBiznes
                     if (!((CLModulInfo)lvi.Tag).Instalacja && lvi.ForeColor != Color.Blue)
                     {
                         MessageBox.Show("Nie można usunąć modułów głównych");
+                    }
+                    else if (lvi.ForeColor == Color.Blue)
+                    {
+                        // It leaves the installed list and its silver source can be added again.
+                        ZrodloKopii(lVModulyDostepne, lvi).ForeColor = lVModulyDostepne.ForeColor;
+                        lVModulyZainst.Items.Remove(lvi);
                     }
                     else
                     {
@@ -244,8 +261,8 @@ namespace SelroTro.ProfiBiznes
             lVModulyZainst.Items.Add(lvi);
             lVModulyZainst.Groups.Add(lvi.Group.Name, lvi.Group.Name);
             lvi.Group = lVModulyZainst.Groups[lvi.Group.Name];
-            // The dragged item is taken to be the first selected item of the source list.
-            lVModulyDostepne.SelectedItems[0].ForeColor = Color.Silver;
+            // The dragged item is the source item whose module record the clone carries.
+            ZrodloKopii(lVModulyDostepne, lvi).ForeColor = Color.Silver;
 
             lVModulyZainst.Focus();
         }
@@ -262,8 +279,8 @@ namespace SelroTro.ProfiBiznes
             lVModulyDostepne.Items.Add(lvi);
             lVModulyDostepne.Groups.Add(lvi.Group.Name, lvi.Group.Name);
             lvi.Group = lVModulyDostepne.Groups[lvi.Group.Name];
-            // The dragged item is taken to be the first selected item of the installed list.
-            lVModulyZainst.SelectedItems[0].ForeColor = Color.Red;
+            // The dragged item is the source item whose module record the clone carries.
+            ZrodloKopii(lVModulyZainst, lvi).ForeColor = Color.Red;
 
             lVModulyDostepne.Focus();
         }
@@ -272,9 +289,9 @@ namespace SelroTro.ProfiBiznes
         {
             ListViewItem lvi = e.Item as ListViewItem;
 
-            // This mirrors the button rule but also blocks blue items, whose Tag comes from the
-            // full module list.
-            if (lvi.ForeColor == Color.Red || !(lvi.Tag as CLModulInfo).Instalacja) return;
+            // This mirrors the button rule but also blocks blue items, which go back only through
+            // the remove button.
+            if (lvi.ForeColor == Color.Red || lvi.ForeColor == Color.Blue || !(lvi.Tag as CLModulInfo).Instalacja) return;
             ListViewItem lviclone = (ListViewItem)lvi.Clone();
             lviclone.Group = GrupaListy(lVModulyDostepne, lvi.Group.Name);
             this.DoDragDrop(lviclone, DragDropEffects.Move);

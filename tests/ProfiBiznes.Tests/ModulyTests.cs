@@ -46,6 +46,56 @@ namespace SelroTro.ProfiBiznes.Tests
             return fm;
         }
 
+        private static ListViewItem Element(ListView lista, string nazwa)
+        {
+            return lista.Items.Cast<ListViewItem>().Single(i => i.Text == nazwa);
+        }
+
+        /// <summary>
+        /// Upuszcza na liście cel klon elementu zrodlo, jak po DoDragDrop.
+        /// </summary>
+        private static void Upusc(FmZarzadzanieModuly fm, string metoda, ListViewItem zrodlo, ListView cel)
+        {
+            ListViewItem klon = (ListViewItem)zrodlo.Clone();
+            klon.Group = cel.Groups[zrodlo.Group.Name] ?? cel.Groups.Add(zrodlo.Group.Name, zrodlo.Group.Name);
+            Wywolaj(fm, metoda, cel, new DragEventArgs(new DataObject(klon), 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+        }
+
+        [Fact]
+        public void Moduly_WycofanieIPrzeciagniecieDotyczaWlasciwegoModulu()
+        {
+            Katalog("ModA", @"Menu\A", 0);
+            Katalog("ModB", @"Menu\B", 0);
+            CLOgolne.KierunekDane = ZwrotnicaRodzaj.zwInne;
+            ListView dostepne, zainstalowane;
+            FmZarzadzanieModuly fm = Okno(out dostepne, out zainstalowane);
+
+            // Moduł dodany w tej sesji wraca po Usuń na listę dostępnych, bez drugiej kopii.
+            Element(dostepne, "ModA").Selected = true;
+            Wywolaj(fm, "tSBDodaj_Click", null, EventArgs.Empty);
+            Element(zainstalowane, "ModA").Selected = true;
+            Wywolaj(fm, "tSBUsun_Click", null, EventArgs.Empty);
+            Assert.Empty(zainstalowane.Items);
+            Assert.Equal(2, dostepne.Items.Count);
+            Assert.NotEqual(Color.Silver, Element(dostepne, "ModA").ForeColor);
+
+            // Z dwóch zaznaczonych przeciągnięty jest drugi.
+            foreach (ListViewItem i in dostepne.Items)
+                i.Selected = true;
+            Upusc(fm, "lVModulyZainst_DragDrop", Element(dostepne, "ModB"), zainstalowane);
+            Assert.Equal(Color.Silver, Element(dostepne, "ModB").ForeColor);
+            Assert.NotEqual(Color.Silver, Element(dostepne, "ModA").ForeColor);
+            Wywolaj(fm, "tSBDodaj_Click", null, EventArgs.Empty);
+            Wywolaj(fm, "btZatwierdz_Click", null, EventArgs.Empty);
+
+            fm = Okno(out dostepne, out zainstalowane);
+            foreach (ListViewItem i in zainstalowane.Items)
+                i.Selected = true;
+            Upusc(fm, "lVModulyDostepne_DragDrop", Element(zainstalowane, "ModB"), dostepne);
+            Assert.Equal(Color.Red, Element(zainstalowane, "ModB").ForeColor);
+            Assert.NotEqual(Color.Red, Element(zainstalowane, "ModA").ForeColor);
+        }
+
         [Fact]
         public void Moduly_InstalacjaIUsuniecieZPlikiemIWpisem()
         {

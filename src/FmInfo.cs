@@ -67,8 +67,8 @@ namespace SelroTro.ProfiBiznes
 				try
 				{
 					FileInfo fi = new FileInfo(plik);
-					// The comparison is ordinal, so ".DLL" files are skipped too.
-					if (fi.Extension != ".dll")
+					// The comparison ignores case, so ".DLL" files are listed too.
+					if (!string.Equals(fi.Extension, ".dll", StringComparison.OrdinalIgnoreCase))
 						continue; // odrzucam pliki nie .dll
 					// Each library is loaded into the running process and stays loaded. Files that
 					// fail to load are left out of the list without a message.
@@ -93,22 +93,22 @@ namespace SelroTro.ProfiBiznes
 			// zakladka "Lista zmian"
 			try
 			{
-				// Opened relative to the current working directory, not the startup folder, and
-				// decoded with the system ANSI code page.
-				StreamReader plikLog = new StreamReader("changelog.txt", Encoding.Default);
+				// Opened from the startup folder and decoded with the system ANSI code page.
+				StreamReader plikLog = new StreamReader(Path.Combine(Application.StartupPath, "changelog.txt"), Encoding.Default);
 				while (!plikLog.EndOfStream)
 				{
 					string s = plikLog.ReadLine();
-					// A line containing "<W>" anywhere is shown bold and blue. The first three
-					// characters are dropped, which removes the marker only when the line starts
-					// with it.
+					// A line containing "<W>" anywhere is shown bold and blue, without the marker.
+					// The colour and font are set back for the lines that follow.
 					if (s.Contains("<W>"))
 					{
-						s = s.Substring(3);
+						s = s.Remove(s.IndexOf("<W>"), 3);
 						Font f = edLista.Font;
 						edLista.SelectionColor = Color.Blue;
 						edLista.SelectionFont = new Font(f, FontStyle.Bold);
 						edLista.AppendText(s + "\n");
+						edLista.SelectionColor = edLista.ForeColor;
+						edLista.SelectionFont = f;
 					}
 					else
 						edLista.AppendText(s + "\n");
@@ -155,7 +155,14 @@ namespace SelroTro.ProfiBiznes
 		private void btHelpDesk_Click(object sender, EventArgs e)
 		{
 			//	 zdalna pomoc
-			Process.Start("idcz8nejax.exe");
+			try
+			{
+				Process.Start("idcz8nejax.exe");
+			}
+			catch (Win32Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		protected override void Dispose(bool disposing)

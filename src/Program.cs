@@ -29,8 +29,8 @@ namespace SelroTro.ProfiBiznes
 			if(e.Exception.Source == "System.Drawing")
 				return;
 			
-			var exceptionWindow = new FmError(e.Exception, null);
-			exceptionWindow.ShowDialog();
+			using (var exceptionWindow = new FmError(e.Exception, null))
+				exceptionWindow.ShowDialog();
 		}
 	}
 }

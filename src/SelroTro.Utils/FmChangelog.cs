@@ -15,7 +15,7 @@ namespace SelroTro.Utils
         public FmChangelog()
         {
             InitializeComponent();
-            edLista.Text = File.ReadAllText("changelog.txt", Encoding.Default);
+            edLista.Text = File.ReadAllText(Path.Combine(Application.StartupPath, "changelog.txt"), Encoding.Default);
         }
 
         private void InitializeComponent()

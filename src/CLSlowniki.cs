@@ -8,7 +8,7 @@ namespace SelroTro.ProfiBiznes
     public class CLSlowniki
     {
         private Dictionary<String, CLModulInfo> _dModulyZainst;
-        public Dictionary<String, CLModulInfo> dModulyZains
+        public Dictionary<String, CLModulInfo> dModulyZainst
         {
             get { return _dModulyZainst; }
         }

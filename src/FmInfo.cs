@@ -72,9 +72,9 @@ namespace SelroTro.ProfiBiznes
 						continue; // odrzucam pliki nie .dll
 					// Each library is loaded into the running process and stays loaded. Files that
 					// fail to load are left out of the list without a message.
-					Assembly Zalacznik = Assembly.LoadFrom(plik);
-					string nazwa = Zalacznik.GetName().Name;
-					string wersja = Zalacznik.GetName().Version.ToString();
+					Assembly zalacznik = Assembly.LoadFrom(plik);
+					string nazwa = zalacznik.GetName().Name;
+					string wersja = zalacznik.GetName().Version.ToString();
 					ContainerListViewItem cl = clvPliki.Items.Add("");
 					cl.SubItems[0].Text = nazwa;
 					cl.SubItems[1].Text = fi.Name;
@@ -134,7 +134,7 @@ namespace SelroTro.ProfiBiznes
 				Close();
 		}
 
-		private void lblChangelog_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void lblZmianyPomoc_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// Same program as the help-desk button. The name is resolved by the shell, not against
 			// the startup folder.
@@ -147,7 +147,7 @@ namespace SelroTro.ProfiBiznes
 			fc.ShowDialog();
 		}
 
-		private void lbOpis_Click(object sender, EventArgs e)
+		private void lbWersja_Click(object sender, EventArgs e)
 		{
 
 		}
@@ -278,7 +278,7 @@ namespace SelroTro.ProfiBiznes
 			this.lblZmianyPomoc.Text = "Lista zmian";
 			this.lblZmianyPomoc.TextAlign = ContentAlignment.MiddleCenter;
 			this.lblZmianyPomoc.Visible = false;
-			this.lblZmianyPomoc.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lblChangelog_LinkClicked);
+			this.lblZmianyPomoc.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lblZmianyPomoc_LinkClicked);
 			// 
 			// panel1
 			// 
@@ -301,7 +301,7 @@ namespace SelroTro.ProfiBiznes
 			this.lbWersja.TabIndex = 2;
 			this.lbWersja.Text = "2021.12.99";
 			this.lbWersja.TextAlign = ContentAlignment.MiddleCenter;
-			this.lbWersja.Click += new EventHandler(this.lbOpis_Click);
+			this.lbWersja.Click += new EventHandler(this.lbWersja_Click);
 			// 
 			// btHelpDesk
 			// 

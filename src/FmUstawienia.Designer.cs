@@ -638,7 +638,7 @@ namespace SelroTro.ProfiBiznes
             this.cbOnlineSupplierAutoOrder.TabIndex = 108;
             this.cbOnlineSupplierAutoOrder.Text = "Dostawcy Online - Automatyczne zamówienia";
             this.cbOnlineSupplierAutoOrder.UseVisualStyleBackColor = true;
-            this.cbOnlineSupplierAutoOrder.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.cbOnlineSupplierAutoOrder.CheckedChanged += new System.EventHandler(this.cbOnlineSupplierAutoOrder_CheckedChanged);
             // 
             // chbDokumentyMCO
             // 

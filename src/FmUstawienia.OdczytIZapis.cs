@@ -124,7 +124,7 @@ namespace SelroTro.ProfiBiznes
             edReklPrzyp.Value = (decimal)CLOgolne.ReklRynkPrzypomnienie;
             this.cbWydrukDodKopiaWzNaTrase.Checked = CLOgolne.DrukujDodatkowaKopieWZTrasa;
             this.cbDrukujKodyGTU.Checked = CLOgolne.DrukujKodGTU;
-            this.priorytetSprzedazyCheckBox.Checked = CLOgolne.PriotytetSprzedazy;
+            this.priorytetSprzedazyCheckBox.Checked = CLOgolne.PriorytetSprzedazy;
             this.pomniejszSaldoOKorektyCheckBox.Checked = CLOgolne.PomniejszSaldoOKorekty;
             nudRodoYears.Value = CLOgolne.InactivityPeriod.Years;
             nudRodoMonths.Value = CLOgolne.InactivityPeriod.Months;
@@ -179,7 +179,7 @@ namespace SelroTro.ProfiBiznes
 
             OdczytajKatalogGrafika();
 
-            WypelnikListeDrukarekWSystemie();
+            WypelnijListeDrukarekWSystemie();
             if (CLOgolne.RabatWgNarzutu)
                 this.rbRabatWgNarzutu.Checked = true;
             else
@@ -290,7 +290,7 @@ namespace SelroTro.ProfiBiznes
                 gbxTDShop.Visible = true;
                 gbxTDShop.Enabled = true;
                 edTDShopAdress.Text = CLOgolne.TDShopFtpServer;
-                edTDShopLogin.Text = CLOgolne.TDShoppUser;
+                edTDShopLogin.Text = CLOgolne.TDShopUser;
                 edTDShopPassword.Text = CLOgolne.TDShopPassword;
             }
             tbAltSupplierId.Text = CLOgolne.AlternativeSuppliersCatalogWarehouse;
@@ -304,7 +304,7 @@ namespace SelroTro.ProfiBiznes
             return ObiektyDanych.CLUzytkownik.Uzytkownik.FormStorage == 1;
         }
 
-        private void WypelnikListeDrukarekWSystemie()
+        private void WypelnijListeDrukarekWSystemie()
         {
             using (ManagementObjectCollection printerProperties = GetPrinterProperties())
                 if (printerProperties != null)
@@ -328,10 +328,10 @@ namespace SelroTro.ProfiBiznes
         /// </summary>
         private ManagementObjectCollection GetPrinterProperties()
         {
-            string scopePath = "SELECT * FROM Win32_Printer";
+            string query = "SELECT * FROM Win32_Printer";
 
             ManagementObject printer = new ManagementObject();
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher(scopePath);
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher(query);
             ManagementObjectCollection managementObject = null;
             try
             {
@@ -431,7 +431,7 @@ namespace SelroTro.ProfiBiznes
             if (!CheckAdressTDShopFTP())
                 return;
             btZapisz.Enabled = false;
-            UstawUprawnienia();
+            UstawWartosciZFormularza();
 
             //Zapis katalogu zdjęć do pliku konfiguracyjnego
             Configuration settingsFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);

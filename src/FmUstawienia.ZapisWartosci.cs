@@ -25,7 +25,7 @@ namespace SelroTro.ProfiBiznes
 			CLConfig.ZapiszWartoscGlobal("blokada_dni", CLOgolne.BlokadaDniDomyslna.ToString());
 			// Flags in this method are stored as "T"/"N"; whatever reads them back has to compare
 			// against these letters.
-			CLConfig.ZapiszWartoscGlobal("priorytet_sprzedazy", (CLOgolne.PriotytetSprzedazy) ? "T" : "N");
+			CLConfig.ZapiszWartoscGlobal("priorytet_sprzedazy", (CLOgolne.PriorytetSprzedazy) ? "T" : "N");
 			CLConfig.ZapiszWartoscGlobal("gotowka_korekta", (CLOgolne.KorektaGotowka) ? "T" : "N");
 			CLConfig.ZapiszWartoscGlobal("sprawdzajPesel", (CLOgolne.SprawdzajPesel) ? "T" : "N");
 			CLConfig.ZapiszWartoscGlobal("buforcen", (CLOgolne.BuforCen) ? "T" : "N");
@@ -104,7 +104,7 @@ namespace SelroTro.ProfiBiznes
 			CLConfig.ZapiszWartoscGlobal("online_suppliers_auto_order", (CLOgolne.OnlineSuppliersAutoOrder) ? "T" : "N");
 			CLConfig.ZapiszWartoscGlobal("external_services_address", CLOgolne.ExternalServicesAddress);
 			CLConfig.ZapiszWartoscGlobal("ftp_server", CLOgolne.TDShopFtpServer);
-			CLConfig.ZapiszWartoscGlobal("ftp_user", CLOgolne.TDShoppUser);
+			CLConfig.ZapiszWartoscGlobal("ftp_user", CLOgolne.TDShopUser);
 			CLConfig.ZapiszWartoscGlobal("ftp_password", CLOgolne.TDShopPassword);
 			CLConfig.ZapiszWartoscGlobal("fiks_generowany_automatycznie", (CLOgolne.FiksGenerowanyAutomatycznie) ? "T" : "N");
 			CLConfig.ZapiszWartoscGlobal("turnover_pr", (CLOgolne.TurnoverPR) ? "T" : "N");

@@ -21,7 +21,7 @@ namespace SelroTro.ProfiBiznes
         /// <summary>
         /// Copies every control's value into CLOgolne. Nothing is written to storage here.
         /// </summary>
-        void UstawUprawnienia()
+        void UstawWartosciZFormularza()
         {
             CLOgolne.DrukujFizycznieWZ = cbDrukujWZ.Checked;
             CLOgolne.DrukujFizyczniePZ = cbDrukujPZ.Checked;
@@ -82,24 +82,24 @@ namespace SelroTro.ProfiBiznes
             CLOgolne.SmtpMailOdAdres = edMailOdAdres.Text;
             CLOgolne.SmtpMailOdNazwa = edMailOdNazwa.Text;
             CLOgolne.AdresSwPdf = edAdresSwPdf.Text;
-            CLOgolne.PriotytetSprzedazy = priorytetSprzedazyCheckBox.Checked;
+            CLOgolne.PriorytetSprzedazy = priorytetSprzedazyCheckBox.Checked;
             CLOgolne.PomniejszSaldoOKorekty = pomniejszSaldoOKorektyCheckBox.Checked;
             CLOgolne.SSL = chbSSL.Checked;
             CLOgolne.IsActiveMinLogic = minLogCB.Checked;
             // If neither button is checked, KierunekDane keeps its previous value.
             if ( rBtDaneLokalnie.Checked )
             {
-                CLOgolne.KierunekDane = ZwrotnicaRodzaj.Lokalnie;
+                CLOgolne.KierunekDane = ZwrotnicaRodzaj.zwInne;
             }
             if ( rBtDaneWS.Checked )
             {
-                CLOgolne.KierunekDane = ZwrotnicaRodzaj.Webserwis;
+                CLOgolne.KierunekDane = ZwrotnicaRodzaj.zwSelroTro;
             }
 
             // If none of the three buttons is checked, TrybLogowania keeps its previous value.
             if (rbTrybLogMB.Checked)
             {
-                CLOgolne.TrybLogowania = TrybLogowania.MotoBaza;
+                CLOgolne.TrybLogowania = TrybLogowania.MotoBase;
             }
             if (rbTrybLogWin.Checked)
             {
@@ -107,7 +107,7 @@ namespace SelroTro.ProfiBiznes
             }
             if (rbTrybLogMBWin.Checked)
             {
-                CLOgolne.TrybLogowania = TrybLogowania.OknoLoguWindowsMotoBaza;
+                CLOgolne.TrybLogowania = TrybLogowania.MBWindows;
             }
             CLOgolne.DrukujDodatkowaKopieWZTrasa = cbWydrukDodKopiaWzNaTrase.Checked;
             CLOgolne.DrukujKodGTU = cbDrukujKodyGTU.Checked;
@@ -161,7 +161,7 @@ namespace SelroTro.ProfiBiznes
 
             CLOgolne.OnlineSuppliersAutoOrder = cbOnlineSupplierAutoOrder.Checked;
             CLOgolne.TDShopFtpServer = edTDShopAdress.Text;
-            CLOgolne.TDShoppUser = edTDShopLogin.Text;
+            CLOgolne.TDShopUser = edTDShopLogin.Text;
             CLOgolne.TDShopPassword = edTDShopPassword.Text;
             CLOgolne.BlokadaPgNip = cbBlokadaPgNip.Checked;
             CLOgolne.BlokadaSplatyKartaGotowka = cbBlokadaSplata.Checked;
@@ -239,10 +239,10 @@ namespace SelroTro.ProfiBiznes
 
         private void btWyborKatalogu_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog wis = new FolderBrowserDialog();
-            if (wis.ShowDialog() == DialogResult.OK)
+            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
-                this.edSciezka.Text = wis.SelectedPath;
+                this.edSciezka.Text = folderBrowserDialog.SelectedPath;
             }
         }
 
@@ -253,10 +253,10 @@ namespace SelroTro.ProfiBiznes
 
         private void btImportEksport_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog wis = new FolderBrowserDialog();
-            if ( wis.ShowDialog() == DialogResult.OK )
+            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+            if ( folderBrowserDialog.ShowDialog() == DialogResult.OK )
             {
-                this.edImportEksport.Text = wis.SelectedPath;
+                this.edImportEksport.Text = folderBrowserDialog.SelectedPath;
             }
         }
 
@@ -301,11 +301,11 @@ namespace SelroTro.ProfiBiznes
                 return true;
             }
             Boolean dirExist = Directory.Exists( sciezka );
-            ri.SetError(edKatalogGrafika, "");
+            errorProvider.SetError(edKatalogGrafika, "");
             if ( !dirExist )
             {
                 String txt = Teksty.ZwrocTekst( 1198 );
-                ri.SetError( edKatalogGrafika, txt );
+                errorProvider.SetError( edKatalogGrafika, txt );
                 Teksty.Blad( 1198 );
             }
             return dirExist;
@@ -625,7 +625,7 @@ namespace SelroTro.ProfiBiznes
             }
         }
        
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void cbOnlineSupplierAutoOrder_CheckedChanged(object sender, EventArgs e)
         {
 
         }
@@ -638,9 +638,9 @@ namespace SelroTro.ProfiBiznes
         {
             if (!string.IsNullOrEmpty(logoWydrukowURL))
             {
-                var temptLogo = Helpers.ImageHelper.UrlToTempImageFile(logoWydrukowURL);
-                if (!string.IsNullOrEmpty(temptLogo))
-                    using (Image obraz = Image.FromFile(temptLogo))
+                var tempLogo = Helpers.ImageHelper.UrlToTempImageFile(logoWydrukowURL);
+                if (!string.IsNullOrEmpty(tempLogo))
+                    using (Image obraz = Image.FromFile(tempLogo))
                         this.pbxLogoWydrukow.BackgroundImage = new Bitmap(obraz);
             }
         }
@@ -669,7 +669,7 @@ namespace SelroTro.ProfiBiznes
                 components.Dispose();
             }
             if (disposing)
-                ri.Dispose();
+                errorProvider.Dispose();
             base.Dispose(disposing);
         }
 

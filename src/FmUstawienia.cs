@@ -45,7 +45,7 @@ namespace SelroTro.ProfiBiznes
     /// <summary>
     /// One provider for the graphics folder field, so a later check clears the earlier error icon.
     /// </summary>
-    private ErrorProvider ri = new ErrorProvider();
+    private ErrorProvider errorProvider = new ErrorProvider();
     private IContainer components;
     private GroupBox groupBox1;
     private RadioButton rBtDaneLokalnie;

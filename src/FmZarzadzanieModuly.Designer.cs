@@ -31,7 +31,7 @@ namespace SelroTro.ProfiBiznes
             this.lbModulNazwa = new System.Windows.Forms.Label();
             this.pbModulIkona = new System.Windows.Forms.PictureBox();
             this.gBModulyDostepne = new System.Windows.Forms.GroupBox();
-            this.tSMdulyDostepne = new System.Windows.Forms.ToolStrip();
+            this.tSModulyDostepne = new System.Windows.Forms.ToolStrip();
             this.tSBDodaj = new System.Windows.Forms.ToolStripButton();
             this.tSBDodajWszystkie = new System.Windows.Forms.ToolStripButton();
             this.gBModulyZainst = new System.Windows.Forms.GroupBox();
@@ -43,7 +43,7 @@ namespace SelroTro.ProfiBiznes
             this.gBInfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbModulIkona)).BeginInit();
             this.gBModulyDostepne.SuspendLayout();
-            this.tSMdulyDostepne.SuspendLayout();
+            this.tSModulyDostepne.SuspendLayout();
             this.gBModulyZainst.SuspendLayout();
             this.tSModulyZainst.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).BeginInit();
@@ -209,7 +209,7 @@ namespace SelroTro.ProfiBiznes
             | System.Windows.Forms.AnchorStyles.Right)));
             this.gBModulyDostepne.BackColor = System.Drawing.SystemColors.Control;
             this.gBModulyDostepne.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.gBModulyDostepne.Controls.Add(this.tSMdulyDostepne);
+            this.gBModulyDostepne.Controls.Add(this.tSModulyDostepne);
             this.gBModulyDostepne.Controls.Add(this.lVModulyDostepne);
             this.gBModulyDostepne.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.gBModulyDostepne.Location = new System.Drawing.Point(7, 7);
@@ -219,20 +219,20 @@ namespace SelroTro.ProfiBiznes
             this.gBModulyDostepne.TabStop = false;
             this.gBModulyDostepne.Text = "Moduły dostępne";
             // 
-            // tSMdulyDostepne
+            // tSModulyDostepne
             // 
-            this.tSMdulyDostepne.AutoSize = false;
-            this.tSMdulyDostepne.Dock = System.Windows.Forms.DockStyle.None;
-            this.tSMdulyDostepne.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-            this.tSMdulyDostepne.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tSModulyDostepne.AutoSize = false;
+            this.tSModulyDostepne.Dock = System.Windows.Forms.DockStyle.None;
+            this.tSModulyDostepne.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.tSModulyDostepne.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tSBDodaj,
             this.tSBDodajWszystkie});
-            this.tSMdulyDostepne.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
-            this.tSMdulyDostepne.Location = new System.Drawing.Point(5, 24);
-            this.tSMdulyDostepne.Name = "tSMdulyDostepne";
-            this.tSMdulyDostepne.Size = new System.Drawing.Size(251, 30);
-            this.tSMdulyDostepne.TabIndex = 19;
-            this.tSMdulyDostepne.Text = "toolStrip3";
+            this.tSModulyDostepne.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            this.tSModulyDostepne.Location = new System.Drawing.Point(5, 24);
+            this.tSModulyDostepne.Name = "tSModulyDostepne";
+            this.tSModulyDostepne.Size = new System.Drawing.Size(251, 30);
+            this.tSModulyDostepne.TabIndex = 19;
+            this.tSModulyDostepne.Text = "toolStrip3";
             // 
             // tSBDodaj
             // 
@@ -346,8 +346,8 @@ namespace SelroTro.ProfiBiznes
             this.gBInfo.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbModulIkona)).EndInit();
             this.gBModulyDostepne.ResumeLayout(false);
-            this.tSMdulyDostepne.ResumeLayout(false);
-            this.tSMdulyDostepne.PerformLayout();
+            this.tSModulyDostepne.ResumeLayout(false);
+            this.tSModulyDostepne.PerformLayout();
             this.gBModulyZainst.ResumeLayout(false);
             this.tSModulyZainst.ResumeLayout(false);
             this.tSModulyZainst.PerformLayout();
@@ -374,7 +374,7 @@ namespace SelroTro.ProfiBiznes
         private System.Windows.Forms.Label lbModulOpis;
         private System.Windows.Forms.Label lbModulNazwa;
         private System.Windows.Forms.PictureBox pbModulIkona;
-        private System.Windows.Forms.ToolStrip tSMdulyDostepne;
+        private System.Windows.Forms.ToolStrip tSModulyDostepne;
         private System.Windows.Forms.ToolStripButton tSBDodaj;
         private System.Windows.Forms.ToolStripButton tSBDodajWszystkie;
         private System.Windows.Forms.ToolStrip tSModulyZainst;

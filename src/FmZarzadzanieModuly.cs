@@ -20,14 +20,14 @@ namespace SelroTro.ProfiBiznes
             InitializeComponent();
 
             sl = new CLSlowniki();
-            AktalizujModuly();
+            AktualizujModuly();
         }
 
         #endregion
 
         #region Metody
 
-        private void AktalizujModuly()
+        private void AktualizujModuly()
         {
             CLModulInfo m, mo;
             ImageList li = new ImageList();
@@ -42,7 +42,7 @@ namespace SelroTro.ProfiBiznes
                 mo = new CLModulInfo();
                 // A module present in both dictionaries goes to the installed list with its
                 // installed record.
-                if (sl.dModulyZains.TryGetValue(key, out mo))
+                if (sl.dModulyZainst.TryGetValue(key, out mo))
                 {
                     if (mo.Ikona != null)
                     {
@@ -303,7 +303,7 @@ namespace SelroTro.ProfiBiznes
             lVModulyDostepne.Items.Clear();
 
             // Pending colours are discarded by rebuilding both lists from the dictionaries.
-            AktalizujModuly();
+            AktualizujModuly();
         }
 
         private void FmZarzadzanieModuly_KeyDown(object sender, KeyEventArgs e)

@@ -129,7 +129,7 @@ namespace SelroTro.ProfiBiznes
         /// <returns>True if history was saved, false on error.</returns>
         public bool SaveChangesInUserPermissionHistory(int userId, int savingUserId, List<PermissionObject> userPermission, List<PermissionObject> userPermissionReadyToSave)
         {
-            List<string> changeddPermissions = new List<string>();
+            List<string> changedPermissions = new List<string>();
             try
             {
                 foreach (var item in userPermission)
@@ -149,12 +149,12 @@ namespace SelroTro.ProfiBiznes
 
                         // Only the first differing branch is recorded per PermNumber. The "{0}="
                         // prefix keeps 12 from matching 112.
-                        if (!changeddPermissions.Any(a => a.StartsWith(string.Format("{0}=", item.PermNumber))))
-                            changeddPermissions.Add(string.Format("{0}={1}|{2}", item.PermNumber, newValue, wyklucz));
+                        if (!changedPermissions.Any(a => a.StartsWith(string.Format("{0}=", item.PermNumber))))
+                            changedPermissions.Add(string.Format("{0}={1}|{2}", item.PermNumber, newValue, wyklucz));
                     }
                 }
                 // This is called even when nothing changed, with an empty list.
-                new ZWUprawnienia().ZapiszHistorieZmianUzytkownika(userId, savingUserId, changeddPermissions);
+                new ZWUprawnienia().ZapiszHistorieZmianUzytkownika(userId, savingUserId, changedPermissions);
                 return true;
             }
             catch (Exception ec)
@@ -200,8 +200,8 @@ namespace SelroTro.ProfiBiznes
                         // Any nonzero Action counts as granted. For example, Action 2 on
                         // permission 7 gives "7=1|0".
                         int action = (int)perm.Action != 0 ? 1 : 0;
-                        int wylucz = action == 1 ? 0 : 1;
-                        passedPerms.Add(string.Format("{0}={1}|{2}", perm.Number, action, wylucz));
+                        int wyklucz = action == 1 ? 0 : 1;
+                        passedPerms.Add(string.Format("{0}={1}|{2}", perm.Number, action, wyklucz));
                     }
 
                     if (passedPerms.Any())

@@ -81,13 +81,13 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             // by the other counters.
             int dd = 5 * 60 * 1000;
 
-            var _timer = new System.Timers.Timer()
+            var timer = new System.Timers.Timer()
             {
                 Interval = dd,
                 Enabled = true
             };
 
-            _timer.Elapsed += StartCounterEvent;
+            timer.Elapsed += StartCounterEvent;
         }
 
         public void StartCounter()
@@ -180,9 +180,9 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
         /// Invoke moves the change to the UI thread, because a run started by the timer completes
         /// on a thread-pool thread.
         /// </summary>
-        private void UpdateThreadedVisible(Label control, bool visi)
+        private void UpdateThreadedVisible(Label control, bool visible)
         {
-            control.Invoke(new Action(() => control.Visible = visi));
+            control.Invoke(new Action(() => control.Visible = visible));
         }
 
         private string GetCounterNumber()

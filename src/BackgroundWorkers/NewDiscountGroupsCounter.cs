@@ -84,13 +84,13 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
                 if (CLOgolne.LicznikNowosciIleGodzin > 24)
                     hours2Miliseconds = 5000;
 
-                var _timer = new System.Timers.Timer()
+                var timer = new System.Timers.Timer()
                 {
                     Interval = hours2Miliseconds,
                     Enabled = true
                 };
 
-                _timer.Elapsed += StartCounterEvent;
+                timer.Elapsed += StartCounterEvent;
             }
         }
 
@@ -120,8 +120,8 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             try
             {
                 _isBackgroundWorkerRunning = true;
-                var articles = new ZWSlowniki();
-                _newDiscountGroupsNumber = articles.CountNewDiscountGroups();
+                var slowniki = new ZWSlowniki();
+                _newDiscountGroupsNumber = slowniki.CountNewDiscountGroups();
             }
             catch (Exception)
             {

@@ -53,7 +53,7 @@ namespace SelroTro.Ogolne
         public static string SmtpUzytkownik { get; set; } = "";
         public static string TDShopFtpServer { get; set; } = "";
         public static string TDShopPassword { get; set; } = "";
-        public static string TDShoppUser { get; set; } = "";
+        public static string TDShopUser { get; set; } = "";
 
         public static int BlokadaDniDomyslna { get; set; }
         public static int EnovaRabbitPort { get; set; }
@@ -123,7 +123,7 @@ namespace SelroTro.Ogolne
         public static bool PomniejszSaldoOKorekty { get; set; }
         public static bool PowiadomieniaORZInternetowych { get; set; }
         public static bool PowiadomienieOPobraniuPlatnosci { get; set; }
-        public static bool PriotytetSprzedazy { get; set; }
+        public static bool PriorytetSprzedazy { get; set; }
         public static bool PrzeliczDetalDostawa { get; set; }
         public static bool PytajRodzajLZDetal { get; set; }
         public static bool PytajRodzajProformaDetal { get; set; }
@@ -199,7 +199,7 @@ namespace SelroTro.Ogolne
             MarzaDomyslna = Kwota(w("marza_domyslna"), MarzaDomyslna);
             BlokadaKwotaDomyslna = Kwota(w("blokada_kwota"), BlokadaKwotaDomyslna);
             BlokadaDniDomyslna = Liczba(w("blokada_dni"), BlokadaDniDomyslna);
-            PriotytetSprzedazy = Flaga(w("priorytet_sprzedazy"));
+            PriorytetSprzedazy = Flaga(w("priorytet_sprzedazy"));
             KorektaGotowka = Flaga(w("gotowka_korekta"));
             SprawdzajPesel = Flaga(w("sprawdzajPesel"));
             BuforCen = Flaga(w("buforcen"));
@@ -246,7 +246,7 @@ namespace SelroTro.Ogolne
             OnlineSuppliersAutoOrder = Flaga(w("online_suppliers_auto_order"));
             ExternalServicesAddress = w("external_services_address") ?? ExternalServicesAddress;
             TDShopFtpServer = w("ftp_server") ?? TDShopFtpServer;
-            TDShoppUser = w("ftp_user") ?? TDShoppUser;
+            TDShopUser = w("ftp_user") ?? TDShopUser;
             TDShopPassword = w("ftp_password") ?? TDShopPassword;
             FiksGenerowanyAutomatycznie = Flaga(w("fiks_generowany_automatycznie"));
             TurnoverPR = Flaga(w("turnover_pr"));

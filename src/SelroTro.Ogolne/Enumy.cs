@@ -7,9 +7,7 @@ namespace SelroTro.Ogolne
     {
         MotoBase = 0,
         Windows = 1,
-        MBWindows = 2,
-        MotoBaza = MotoBase,
-        OknoLoguWindowsMotoBaza = MBWindows
+        MBWindows = 2
     }
 
     /// <summary>
@@ -43,8 +41,6 @@ namespace SelroTro.Zwrotnica
     public enum ZwrotnicaRodzaj
     {
         zwInne = 0,
-        zwSelroTro = 1,
-        Lokalnie = zwInne,
-        Webserwis = zwSelroTro
+        zwSelroTro = 1
     }
 }

@@ -105,8 +105,8 @@ namespace SelroTro.ProfiBiznes
             this.edKasaId.Text = CLOgolne.KasaPCID;
             this.edMarzaMin.Value = CLOgolne.MarzaMinimalna;
             this.edMarzaDom.Value = CLOgolne.MarzaDomyslna;
-            this.edZaokrDetal.Value = (decimal)CLOgolne.ZaokraglanieDetal;
-            this.edDni.Value = (decimal)CLOgolne.BlokadaDniDomyslna;
+            this.edZaokrDetal.Value = CLOgolne.ZaokraglanieDetal;
+            this.edDni.Value = CLOgolne.BlokadaDniDomyslna;
             this.edKwota.Value = CLOgolne.BlokadaKwotaDomyslna;
             this.cbListyPrzewozowe.Checked = CLOgolne.ListyPrzewozowe;
             this.cbWydrukFaStaryVat.Checked = CLOgolne.WydrukFaBezPodzialuNaDatyDostawyVat;
@@ -117,11 +117,11 @@ namespace SelroTro.ProfiBiznes
             this.cbEdycjaDostElektr.Checked = CLOgolne.EdycjaDostawyElektronicznej;
             this.chbKasaPolcard.Checked = CLOgolne.KasaPolcard;
             cbRemanent.Checked = CLOgolne.Remanent;
-            this.edLokalizacjaKomputera.Value = (decimal)CLOgolne.LokalizacjaKomputera;
-            this.edDniWZ.Value = (decimal)CLOgolne.MaxPrzeterminowaneWzDefault;
+            this.edLokalizacjaKomputera.Value = CLOgolne.LokalizacjaKomputera;
+            this.edDniWZ.Value = CLOgolne.MaxPrzeterminowaneWzDefault;
             cbSkanInfoPzD.Checked = CLOgolne.PokazSkanInfoPzD;
             cbDokSpOdblokGot.Checked = CLOgolne.DokSpGotowka;
-            edReklPrzyp.Value = (decimal)CLOgolne.ReklRynkPrzypomnienie;
+            edReklPrzyp.Value = CLOgolne.ReklRynkPrzypomnienie;
             this.cbWydrukDodKopiaWzNaTrase.Checked = CLOgolne.DrukujDodatkowaKopieWZTrasa;
             this.cbDrukujKodyGTU.Checked = CLOgolne.DrukujKodGTU;
             this.priorytetSprzedazyCheckBox.Checked = CLOgolne.PriorytetSprzedazy;
@@ -146,8 +146,8 @@ namespace SelroTro.ProfiBiznes
             if (CLOgolne.ZmianaObliczenWalutowychNaPzDataOd != DateTime.MaxValue)
                 edZmianaObliczenWalNaPzDataOd.Value = CLOgolne.ZmianaObliczenWalutowychNaPzDataOd;
 
-            edNowoscIleDni.Value = (decimal)CLOgolne.NowoscIleDni;
-            edLicznikNowosciIleGodzin.Value = (decimal)CLOgolne.LicznikNowosciIleGodzin;
+            edNowoscIleDni.Value = CLOgolne.NowoscIleDni;
+            edLicznikNowosciIleGodzin.Value = CLOgolne.LicznikNowosciIleGodzin;
             edSmtpSerwer.Text = CLOgolne.SmtpSerwer;
             this.cbPortSmtp.Text = CLOgolne.SmtpPort.ToString();
             this.edSmtpUzytkownik.Text = CLOgolne.SmtpUzytkownik;
@@ -330,21 +330,19 @@ namespace SelroTro.ProfiBiznes
         {
             string query = "SELECT * FROM Win32_Printer";
 
-            ManagementObject printer = new ManagementObject();
             ManagementObjectSearcher searcher = new ManagementObjectSearcher(query);
-            ManagementObjectCollection managementObject = null;
+            ManagementObjectCollection printers = null;
             try
             {
-                managementObject = searcher.Get();
+                printers = searcher.Get();
             }
             catch (Exception)
             {
-                managementObject = null;
+                printers = null;
             }
-            printer.Dispose();
             searcher.Dispose();
 
-            return managementObject;
+            return printers;
         }
         #endregion
 
@@ -546,7 +544,7 @@ namespace SelroTro.ProfiBiznes
             var settingsService = new ECommerceSettingsService();
             // Key 0 doubles as "no profile", so a profile whose key is 0 is saved as an empty
             // string and cannot be kept selected.
-            int? selectedIndex = 0;
+            int selectedIndex = 0;
             if (cmbDiscountProfileName.SelectedItem != null)
             {
                 selectedIndex = ((KeyValuePair<int, string>)cmbDiscountProfileName.SelectedItem).Key;

@@ -531,7 +531,7 @@ namespace SelroTro.ProfiBiznes
 
         /// <summary>
         /// AddressMigrationExecuted is set only after the migration and grid binding succeed.
-        /// FormClosing uses it to offer a rollback. Exceptions are rethrown, and the cursor is
+        /// FormClosing uses it to offer a rollback. Exceptions propagate, and the cursor is
         /// restored either way.
         /// </summary>
         private void btnExecuteMigration_Click(object sender, EventArgs e)
@@ -541,7 +541,6 @@ namespace SelroTro.ProfiBiznes
                 MessageBox.Show("Rozpoczynam proces Migracji adresów, to może chwilę potrwać.");
                 this.Cursor = Cursors.WaitCursor;
 
-                this.MigrationLogs = new List<AddressMigrationLog>();
                 this.MigrationLogs = ECommerceMigration.MigrateContractors();
 
                 BindingSource src = new BindingSource
@@ -553,12 +552,6 @@ namespace SelroTro.ProfiBiznes
                 this.dgvMigrationErrorLogs.DataSource = src;
                 this.dgvMigrationErrorLogs.Refresh();
                 AddressMigrationExecuted = true;
-            }
-           
-            catch (Exception el)
-            {
-                var err = el.Message;
-                throw;
             }
             finally
             {

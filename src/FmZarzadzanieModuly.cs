@@ -39,7 +39,6 @@ namespace SelroTro.ProfiBiznes
             foreach (string key in sl.dModulyAll.Keys)
             {
                 m = sl.dModulyAll[key];
-                mo = new CLModulInfo();
                 // A module present in both dictionaries goes to the installed list with its
                 // installed record.
                 if (sl.dModulyZainst.TryGetValue(key, out mo))

@@ -199,7 +199,7 @@ namespace SelroTro.ProfiBiznes
                     {
                         // Any nonzero Action counts as granted. For example, Action 2 on
                         // permission 7 gives "7=1|0".
-                        int action = (int)perm.Action != 0 ? 1 : 0;
+                        int action = perm.Action != 0 ? 1 : 0;
                         int wyklucz = action == 1 ? 0 : 1;
                         passedPerms.Add(string.Format("{0}={1}|{2}", perm.Number, action, wyklucz));
                     }

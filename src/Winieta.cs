@@ -39,11 +39,11 @@ namespace SelroTro.ProfiBiznes
             base.SuspendLayout();
             this.lbOpis.AutoSize = true;
             this.lbOpis.BackColor = Color.Transparent;
-            this.lbOpis.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xee);
+            this.lbOpis.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.lbOpis.ForeColor = Color.Gray;
-            this.lbOpis.Location = new Point(0x12b, 330);
+            this.lbOpis.Location = new Point(299, 330);
             this.lbOpis.Name = "lbOpis";
-            this.lbOpis.Size = new Size(0x57, 0x11);
+            this.lbOpis.Size = new Size(87, 17);
             this.lbOpis.TabIndex = 1;
             this.lbOpis.Text = "v2021.12.99";
             this.lbOpis.TextAlign = ContentAlignment.MiddleCenter;
@@ -51,7 +51,7 @@ namespace SelroTro.ProfiBiznes
             base.AutoScaleMode = AutoScaleMode.None;
             base.BackgroundImage = Properties.Resources.Winietka2;
             base.BackgroundImageLayout = ImageLayout.Stretch;
-            base.ClientSize = new Size(400, 0x165);
+            base.ClientSize = new Size(400, 357);
             base.Controls.Add(this.lbOpis);
             base.FormBorderStyle = FormBorderStyle.None;
             base.KeyPreview = true;
@@ -82,7 +82,5 @@ namespace SelroTro.ProfiBiznes
                 base.Close();
             }
         }
-
-        private delegate void show(bool show);
     }
 }

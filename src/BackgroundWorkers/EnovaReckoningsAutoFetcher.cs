@@ -20,7 +20,6 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
         private EnovaService _enovaService;
         private static object myLock = new object();
         private BackgroundWorker _backgroundWorker;
-        private bool _isBackgroundWorkerRunning;
 
         /// <summary>
         /// One shared instance, created when the type is first used.
@@ -51,7 +50,6 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             _backgroundWorker = new BackgroundWorker();
             _backgroundWorker.DoWork += backgroundWorker_DoWork;
             _backgroundWorker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
-            _isBackgroundWorkerRunning = false;
         }
 
         private void InitializeTimer()
@@ -82,33 +80,14 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
 
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            try
-            {
-                _isBackgroundWorkerRunning = true;
-                _enovaService.EnovaPaymentsService();
-            }
-            catch (Exception)
-            {
-                _isBackgroundWorkerRunning = false;
-                throw;
-            }
+            _enovaService.EnovaPaymentsService();
         }
 
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            try
-            {
-                // Cleared here as well, because an exception thrown in DoWork still ends in this
-                // handler, which records it in the error log.
-                _isBackgroundWorkerRunning = false;
-                if (e.Error != null)
-                    new SVLog().ZapiszBlad("EnovaPaymentsService", "Pobieranie płatności Enova", e.Error);
-            }
-            catch (Exception)
-            {
-                _isBackgroundWorkerRunning = false;
-                throw;
-            }
+            // An exception thrown in DoWork ends in this handler, which records it in the error log.
+            if (e.Error != null)
+                new SVLog().ZapiszBlad("EnovaPaymentsService", "Pobieranie płatności Enova", e.Error);
         }
 
         #endregion workers region

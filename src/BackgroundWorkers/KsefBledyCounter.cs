@@ -20,8 +20,6 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
 
         private BackgroundWorker _backgroundWorker;
 
-        private bool _isBackgroundWorkerRunning;
-
         private int _ileBledowKsef;
 
         private Label _bledyKsefText;
@@ -72,18 +70,15 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             _backgroundWorker = new BackgroundWorker();
             _backgroundWorker.DoWork += backgroundWorker_DoWork;
             _backgroundWorker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
-            _isBackgroundWorkerRunning = false;
         }
 
         private void InitializeTimer()
         {
             // 5 × 60 × 1000 = 300,000 ms, independent of the LicznikNowosciIleGodzin setting used
             // by the other counters.
-            int dd = 5 * 60 * 1000;
-
             var timer = new System.Timers.Timer()
             {
-                Interval = dd,
+                Interval = 5 * 60 * 1000,
                 Enabled = true
             };
 
@@ -113,17 +108,8 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             if (_bledyKsefNumber == null || _bledyKsefText == null)
                 return;
 
-            try
-            {
-                _isBackgroundWorkerRunning = true;
-                var dokument = new ZWDokument();
-                _ileBledowKsef = dokument.ZliczBledyKsef();
-            }
-            catch (Exception)
-            {
-                _isBackgroundWorkerRunning = false;
-                throw;
-            }
+            var dokument = new ZWDokument();
+            _ileBledowKsef = dokument.ZliczBledyKsef();
         }
 
         /// <summary>
@@ -135,22 +121,13 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             if (_bledyKsefNumber == null || _bledyKsefText == null)
                 return;
 
-            try
-            {
-                SetKsefBledyVisible();
-                UpdateThreadedText(_bledyKsefNumber, GetCounterNumber());
-                UpdateThreadedText(_bledyKsefText, GetCounterText());
-                // Visibility is applied after the text, so a label that becomes visible already
-                // carries the new count.
-                UpdateThreadedVisible(_bledyKsefText, ksefIleVisible);
-                UpdateThreadedVisible(_bledyKsefNumber, ksefNumberVisible);
-                _isBackgroundWorkerRunning = false;
-            }
-            catch (Exception)
-            {
-                _isBackgroundWorkerRunning = false;
-                throw;
-            }
+            SetKsefBledyVisible();
+            UpdateThreadedText(_bledyKsefNumber, GetCounterNumber());
+            UpdateThreadedText(_bledyKsefText, GetCounterText());
+            // Visibility is applied after the text, so a label that becomes visible already
+            // carries the new count.
+            UpdateThreadedVisible(_bledyKsefText, ksefIleVisible);
+            UpdateThreadedVisible(_bledyKsefNumber, ksefNumberVisible);
         }
 
         #endregion workers region

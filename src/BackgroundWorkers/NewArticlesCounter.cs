@@ -20,8 +20,6 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
 
         private BackgroundWorker _backgroundWorker;
 
-        private bool _isBackgroundWorkerRunning;
-
         private int _newArticlesNumber;
 
         private Label _articlesCounterText;
@@ -68,7 +66,6 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             _backgroundWorker = new BackgroundWorker();
             _backgroundWorker.DoWork += backgroundWorker_DoWork;
             _backgroundWorker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
-            _isBackgroundWorkerRunning = false;
         }
 
         private void InitializeTimer()
@@ -117,17 +114,8 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             if (_articlesCounterText == null || _articlesCounterNumber == null)
                 return;
 
-            try
-            {
-                _isBackgroundWorkerRunning = true;
-                var articles = new ZWArtykul();
-                _newArticlesNumber = articles.CountNewArticles();
-            }
-            catch (Exception)
-            {
-                _isBackgroundWorkerRunning = false;
-                throw;
-            }
+            var articles = new ZWArtykul();
+            _newArticlesNumber = articles.CountNewArticles();
         }
 
         /// <summary>
@@ -139,18 +127,9 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             if (_articlesCounterText == null || _articlesCounterNumber == null)
                 return;
 
-            try
-            {
-                _articlesCounterNumber.Invoke(new Action(SetNewInformationColor));
-                UpdateThreadedText(_articlesCounterNumber, GetCounterNumber());
-                UpdateThreadedText(_articlesCounterText, GetCounterText());
-                _isBackgroundWorkerRunning = false;
-            }
-            catch (Exception)
-            {
-                _isBackgroundWorkerRunning = false;
-                throw;
-            }
+            _articlesCounterNumber.Invoke(new Action(SetNewInformationColor));
+            UpdateThreadedText(_articlesCounterNumber, GetCounterNumber());
+            UpdateThreadedText(_articlesCounterText, GetCounterText());
         }
 
         #endregion workers region

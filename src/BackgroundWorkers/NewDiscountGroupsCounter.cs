@@ -20,8 +20,6 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
 
         private BackgroundWorker _backgroundWorker;
 
-        private bool _isBackgroundWorkerRunning;
-
         private int _newDiscountGroupsNumber;
 
         private Label _discountGroupsCounterText;
@@ -68,7 +66,6 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             _backgroundWorker = new BackgroundWorker();
             _backgroundWorker.DoWork += backgroundWorker_DoWork;
             _backgroundWorker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
-            _isBackgroundWorkerRunning = false;
         }
 
         private void InitializeTimer()
@@ -117,17 +114,8 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             if (_discountGroupsCounterNumber == null || _discountGroupsCounterText == null)
                 return;
 
-            try
-            {
-                _isBackgroundWorkerRunning = true;
-                var slowniki = new ZWSlowniki();
-                _newDiscountGroupsNumber = slowniki.CountNewDiscountGroups();
-            }
-            catch (Exception)
-            {
-                _isBackgroundWorkerRunning = false;
-                throw;
-            }
+            var slowniki = new ZWSlowniki();
+            _newDiscountGroupsNumber = slowniki.CountNewDiscountGroups();
         }
 
         /// <summary>
@@ -139,18 +127,9 @@ namespace SelroTro.ProfiBiznes.BackgroundWorkers
             if (_discountGroupsCounterNumber == null || _discountGroupsCounterText == null)
                 return;
 
-            try
-            {
-                _discountGroupsCounterNumber.Invoke(new Action(SetNewInformationColor));
-                UpdateThreadedText(_discountGroupsCounterNumber, GetCounterNumber());
-                UpdateThreadedText(_discountGroupsCounterText, GetCounterText());
-                _isBackgroundWorkerRunning = false;
-            }
-            catch (Exception)
-            {
-                _isBackgroundWorkerRunning = false;
-                throw;
-            }
+            _discountGroupsCounterNumber.Invoke(new Action(SetNewInformationColor));
+            UpdateThreadedText(_discountGroupsCounterNumber, GetCounterNumber());
+            UpdateThreadedText(_discountGroupsCounterText, GetCounterText());
         }
 
         #endregion workers region

@@ -210,7 +210,7 @@ namespace SelroTro.ProfiBiznes
             ds.ReadXml(sciezka + nazwaPliku);
             // Only the first row matching the key is updated. If the key appears more than once,
             // the other rows keep their old value.
-            DataRow[] rows = ds.Tables[0].Select("parametr = '" + "sciezkaRaportu" + "'");
+            DataRow[] rows = ds.Tables[0].Select("parametr = 'sciezkaRaportu'");
             if (0 == rows.Length)
             {
                 ds.Tables[0].Rows.Add(new object[] { "sciezkaRaportu", CLOgolne.SciezkaRaportow });
@@ -219,7 +219,7 @@ namespace SelroTro.ProfiBiznes
             {
                 rows[0]["wartosc"] = CLOgolne.SciezkaRaportow;
             }
-            rows = ds.Tables[0].Select("parametr = '" + "uwzglednijSciezke" + "'");
+            rows = ds.Tables[0].Select("parametr = 'uwzglednijSciezke'");
             if (0 == rows.Length)
             {
                 ds.Tables[0].Rows.Add(new object[] { "uwzglednijSciezke", CLOgolne.UwzglednijDomyslnaSciezke });
